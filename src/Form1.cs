@@ -101,13 +101,17 @@ namespace GameCalc
 		void bld_DGV_CellEndEdit(object sender, DataGridViewCellEventArgs e)
 		{
 			// Only a change of ID (column 0) triggers the round trip through the XML file and the
-			// re-sort by ID; other edits stay in the grid until exit.
+			// re-sort by ID; other edits stay in the grid until exit. The save is immediate; the
+			// reload and sort wait until the grid has finished moving its current cell for Enter or Tab.
 			if (e.ColumnIndex == 0)
 			{
 				SaveBuildingTable();
-				LoadBuildingTable();
+				BeginInvoke((MethodInvoker)delegate
+				{
+					LoadBuildingTable();
 
-				bld_DGV.Sort(bld_DGV.Columns[0], ListSortDirection.Ascending);
+					bld_DGV.Sort(bld_DGV.Columns[0], ListSortDirection.Ascending);
+				});
 			}
 		}
 
@@ -116,9 +120,12 @@ namespace GameCalc
 			if (e.ColumnIndex == 0)
 			{
 				SaveUnitTable();
-				LoadUnitTable();
+				BeginInvoke((MethodInvoker)delegate
+				{
+					LoadUnitTable();
 
-				obt_DGV.Sort(obt_DGV.Columns[0], ListSortDirection.Ascending);
+					obt_DGV.Sort(obt_DGV.Columns[0], ListSortDirection.Ascending);
+				});
 			}
 		}
 
