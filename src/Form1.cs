@@ -232,7 +232,7 @@ namespace GameCalc
 					row[0] = i;
 					row[1] = names[i];
 					row[2] = names[i];
-					for (int j = 3; j < 12; ++j)
+					for (int j = 3; j < obt_table.Columns.Count; ++j)
 						row[j] = 0;
 					obt_table.Rows.Add(row);
 				}
