@@ -103,28 +103,28 @@ namespace GameCalc
 			// Only a change of ID (column 0) triggers the round trip through the XML file and the
 			// re-sort by ID; other edits stay in the grid until exit. The save is immediate; the
 			// reload and sort wait until the grid has finished moving its current cell for Enter or Tab.
-			if (e.ColumnIndex == 0)
+			if (e.ColumnIndex == bld_param_ID)
 			{
 				SaveBuildingTable();
 				BeginInvoke((MethodInvoker)delegate
 				{
 					LoadBuildingTable();
 
-					bld_DGV.Sort(bld_DGV.Columns[0], ListSortDirection.Ascending);
+					bld_DGV.Sort(bld_DGV.Columns[bld_param_ID], ListSortDirection.Ascending);
 				});
 			}
 		}
 
 		void obt_DGV_CellEndEdit(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.ColumnIndex == 0)
+			if (e.ColumnIndex == obt_param_ID)
 			{
 				SaveUnitTable();
 				BeginInvoke((MethodInvoker)delegate
 				{
 					LoadUnitTable();
 
-					obt_DGV.Sort(obt_DGV.Columns[0], ListSortDirection.Ascending);
+					obt_DGV.Sort(obt_DGV.Columns[obt_param_ID], ListSortDirection.Ascending);
 				});
 			}
 		}
@@ -172,9 +172,9 @@ namespace GameCalc
 				for (int i = 0; i < names.Length; ++i)
 				{
 					row = bld_table.NewRow();
-					row[0] = i;
-					row[1] = names[i];
-					for (int j = 2; j < bld_PARAMSNUM; ++j)
+					row[bld_param_ID] = i;
+					row[bld_param_NAME] = names[i];
+					for (int j = bld_param_INTERVAL; j < bld_PARAMSNUM; ++j)
 						row[j] = 0;
 					
 					bld_table.Rows.Add(row);
@@ -229,10 +229,10 @@ namespace GameCalc
 				for (int i = 0; i < names.Length; ++i)
 				{
 					row = obt_table.NewRow();
-					row[0] = i;
-					row[1] = names[i];
-					row[2] = names[i];
-					for (int j = 3; j < obt_table.Columns.Count; ++j)
+					row[obt_param_ID] = i;
+					row[obt_param_NAME] = names[i];
+					row[obt_param_LONGNAME] = names[i];
+					for (int j = obt_param_WORKTIME; j < obt_table.Columns.Count; ++j)
 						row[j] = 0;
 					obt_table.Rows.Add(row);
 				}
@@ -344,9 +344,9 @@ namespace GameCalc
 				
 				// Output line is "Type_Level={c2,...,c13,c16,c17}": 14 values, leaving out ID,
 				// name, type and level. For example, type 3 and level 1 give "3_1={...}".
-				for (int j = 2; j < bld_param_TYPE; j++)
+				for (int j = bld_param_INTERVAL; j < bld_param_TYPE; j++)
 				{
-					if (j > 2)
+					if (j > bld_param_INTERVAL)
 						stream.Write(",");
 					
 					if (bld_table.Rows[i][j] != null)
@@ -389,7 +389,7 @@ namespace GameCalc
 				stream.Write("_");
 				stream.Write(bld_table.Rows[i][bld_param_LEVEL]);
 				stream.Write("=");
-				stream.WriteLine(bld_table.Rows[i][1]);
+				stream.WriteLine(bld_table.Rows[i][bld_param_NAME]);
 			}
 
 			stream.Close();
@@ -407,12 +407,12 @@ namespace GameCalc
 				for (int j = 0; j < obt_table.Columns.Count; j++)
 				{
 					// Name and long name go only to the two Unicode name lists.
-					if (j == 1 || j == 2)
+					if (j == obt_param_NAME || j == obt_param_LONGNAME)
 						continue;
 					
 					// No comma before column 3, the first value after "={". A row with ID 5 gives
 					// "5={c3,...,c12}".
-					if (j > 3)
+					if (j > obt_param_WORKTIME)
 						stream.Write(",");
 					
 					if (obt_table.Rows[i][j] != null)
@@ -424,7 +424,7 @@ namespace GameCalc
 						stream.Write("NULL");
 					}
 					
-					if (j == 0)
+					if (j == obt_param_ID)
 						stream.Write("={");
 				}
 				
@@ -437,9 +437,9 @@ namespace GameCalc
 
 			for (int i = 0; i < obt_table.Rows.Count; i++)
 			{
-				stream.Write(obt_table.Rows[i][0]);
+				stream.Write(obt_table.Rows[i][obt_param_ID]);
 				stream.Write("=");
-				stream.WriteLine(obt_table.Rows[i][1]);
+				stream.WriteLine(obt_table.Rows[i][obt_param_NAME]);
 			}
 			
 			stream.Close();
@@ -448,9 +448,9 @@ namespace GameCalc
 
 			for (int i = 0; i < obt_table.Rows.Count; i++)
 			{
-				stream.Write(obt_table.Rows[i][0]);
+				stream.Write(obt_table.Rows[i][obt_param_ID]);
 				stream.Write("=");
-				stream.WriteLine(obt_table.Rows[i][2]);
+				stream.WriteLine(obt_table.Rows[i][obt_param_LONGNAME]);
 			}
 			
 			stream.Close();
