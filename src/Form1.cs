@@ -79,7 +79,7 @@ namespace GameCalc
 		{
 			// Save both XML files before exporting. Each export copies the grid into its table
 			// again, so the text files match the grid even without a save.
-			SaveUnitTable();
+			SaveObtTable();
 			SaveBuildingTable();
 
 			ExportObtTable();
@@ -119,10 +119,10 @@ namespace GameCalc
 		{
 			if (e.ColumnIndex == obt_param_ID)
 			{
-				SaveUnitTable();
+				SaveObtTable();
 				BeginInvoke((MethodInvoker)delegate
 				{
-					LoadUnitTable();
+					LoadObtTable();
 
 					obt_DGV.Sort(obt_DGV.Columns[obt_param_ID], ListSortDirection.Ascending);
 				});
@@ -314,14 +314,14 @@ namespace GameCalc
 			bld_table.WriteXml(bld_xmlFileName);
 		}
 
-		void LoadUnitTable()
+		void LoadObtTable()
 		{
 			obt_table.Clear();
 			obt_table.ReadXml(obt_xmlFileName);
 			CopyTabToDGV(obt_table, obt_DGV);
 		}
 
-		void SaveUnitTable()
+		void SaveObtTable()
 		{
 			CopyDGVToTab(obt_DGV, obt_table);			
 			obt_table.WriteXml(obt_xmlFileName);
