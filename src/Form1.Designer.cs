@@ -79,7 +79,7 @@ namespace GameCalc
         	this.obt_add_food = new System.Windows.Forms.DataGridViewTextBoxColumn();
         	this.obt_animation_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
         	this.obt_return_goods = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        	this.obt_add_morale = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        	this.obt_add_speed = new System.Windows.Forms.DataGridViewTextBoxColumn();
         	this.snd_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
         	this.special = new System.Windows.Forms.DataGridViewTextBoxColumn();
         	this.worker_type = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -306,7 +306,7 @@ namespace GameCalc
 			this.obt_add_food,
 			this.obt_animation_id,
 			this.obt_return_goods,
-			this.obt_add_morale,
+			this.obt_add_speed,
 			this.snd_id,
 			this.special,
 			this.worker_type});
@@ -386,14 +386,14 @@ namespace GameCalc
         	this.obt_return_goods.ToolTipText = "worker returns goods";
         	this.obt_return_goods.Width = 42;
         	// 
-        	// obt_add_morale
+        	// obt_add_speed
         	// 
         	dataGridViewCellStyle34.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-        	this.obt_add_morale.DefaultCellStyle = dataGridViewCellStyle34;
-        	this.obt_add_morale.HeaderText = "Add Speed";
-        	this.obt_add_morale.MaxInputLength = 2;
-        	this.obt_add_morale.Name = "obt_add_morale";
-        	this.obt_add_morale.Width = 42;
+        	this.obt_add_speed.DefaultCellStyle = dataGridViewCellStyle34;
+        	this.obt_add_speed.HeaderText = "Add Speed";
+        	this.obt_add_speed.MaxInputLength = 2;
+        	this.obt_add_speed.Name = "obt_add_speed";
+        	this.obt_add_speed.Width = 42;
         	// 
         	// snd_id
         	// 
@@ -526,7 +526,7 @@ namespace GameCalc
         private System.Windows.Forms.DataGridViewTextBoxColumn obt_add_food;
         private System.Windows.Forms.DataGridViewTextBoxColumn obt_animation_id;
         private System.Windows.Forms.DataGridViewTextBoxColumn obt_return_goods;
-        private System.Windows.Forms.DataGridViewTextBoxColumn obt_add_morale;
+        private System.Windows.Forms.DataGridViewTextBoxColumn obt_add_speed;
         private System.Windows.Forms.DataGridViewTextBoxColumn snd_id;
         private System.Windows.Forms.DataGridViewTextBoxColumn special;
         private System.Windows.Forms.DataGridViewTextBoxColumn worker_type;
